@@ -1,6 +1,52 @@
 namespace VelviNor.com.renlalix.services {
     public partial class RenlaLixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private Recording_CandidateScheduleGetCompletedEventHandler bd;
+        
+        private Recording_ScheduleAddCompletedEventHandler be;
+        
+        private Recording_ScheduleUpdateCompletedEventHandler bf;
+        
+        private Recording_ScheduleCancelCompletedEventHandler bg;
+        
+        private Recording_ScheduleGetCompletedEventHandler bh;
+        
+        private Recording_ScheduledRecordingGetCompletedEventHandler bi;
+        
+        private Recording_TopicGetCompletedEventHandler bj;
+        
+        private Recording_StatusUpdateCompletedEventHandler bk;
+        
+        private Recording_ConfigurationUpdateCompletedEventHandler bl;
+        
+        private Recorder_ActionGetCompletedEventHandler bm;
+        
+        private Recorder_GetCompletedEventHandler bn;
+        
+        private Recorder_UpdateCompletedEventHandler bo;
+        
+        private Search_CategoryGetByTypeCompletedEventHandler bp;
+        
+        private Search_CategoryGetByCategoryCompletedEventHandler bq;
+        
+        private Search_ByCategoryCompletedEventHandler br;
+        
+        private Search_ByQueryCompletedEventHandler bs;
+        
+        private Search_ByProximityCompletedEventHandler bt;
+        
+        private Station_LineupGetCompletedEventHandler bu;
+        
+        private Station_GetCompletedEventHandler bv;
+        
+        private Station_RatingUpdateCompletedEventHandler bw;
+        
+        private Station_NowPlayingListGetCompletedEventHandler bx;
+        
+        private Tuner_TuneCompletedEventHandler bz;
+        
+        private Community_FeedbackAddCompletedEventHandler ca;
+        
         /// <summary>
         /// Each event stores its subscribers in a separate backing delegate field. Those fields are
         /// named in sequence, and bx is followed by bz with no by between them.
@@ -162,14 +208,14 @@ namespace VelviNor.com.renlalix.services {
         /// thread.
         /// </summary>
         private void OnAccount_UserAuthenticateOperationCompleted(object arg) {
-            // The completion handler is read from field l, not from an event declared here; when
+            // The completion handler is read from the Account_UserAuthenticateCompleted event; when
             // nothing is subscribed to it, the finished call's result and any error are dropped
             // without being raised.
-            if ((this.l != null)) {
+            if ((this.Account_UserAuthenticateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed straight through; a failed or
                 // cancelled call still raises the event, with Error or Cancelled set.
-                this.l(this, new Account_UserAuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Account_UserAuthenticateCompleted(this, new Account_UserAuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,11 +247,11 @@ namespace VelviNor.com.renlalix.services {
         }
         
         private void OnAccount_ActivateOperationCompleted(object arg) {
-            // As with authentication, this handler comes from field m, and a result that arrives
-            // with no subscriber is discarded.
-            if ((this.m != null)) {
+            // As with authentication, this handler comes from the Account_ActivateCompleted event,
+            // and a result that arrives with no subscriber is discarded.
+            if ((this.Account_ActivateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new Account_ActivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Account_ActivateCompleted(this, new Account_ActivateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,6 +270,21 @@ namespace VelviNor.com.renlalix.services {
         /// </summary>
         public void Account_UserAddAsync(AccountUserAddRequest request) {
             this.Account_UserAddAsync(request, null);
+        }
+        
+        public void Account_UserAddAsync(AccountUserAddRequest request, object userState) {
+            if ((this.Account_UserAddOperationCompleted == null)) {
+                this.Account_UserAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAccount_UserAddOperationCompleted);
+            }
+            this.InvokeAsync("Account_UserAdd", new object[] {
+                        request}, this.Account_UserAddOperationCompleted, userState);
+        }
+        
+        private void OnAccount_UserAddOperationCompleted(object arg) {
+            if ((this.Account_UserAddCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Account_UserAddCompleted(this, new Account_UserAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -6,14 +6,60 @@ namespace VelviNor.com.renlalix.services {
     using System;
     using System.Xml.Serialization;
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenlaLixWebServiceSoap", Namespace="http://services.renlalix.com/renlalix/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WebServiceObject))]
     public partial class RenlaLixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private Favorite_FolderListGetCompletedEventHandler ac;
+        
+        private Favorite_FolderGetCompletedEventHandler ad;
+        
+        private Favorite_StationLineupGetCompletedEventHandler ae;
+        
+        private Favorite_FolderAddCompletedEventHandler af;
+        
+        private Favorite_FolderRenameCompletedEventHandler ag;
+        
+        private Favorite_FolderDeleteCompletedEventHandler ah;
+        
+        private Favorite_FolderSetDefaultCompletedEventHandler ai;
+        
+        private Favorite_StationListAddCompletedEventHandler aj;
+        
+        private Favorite_StationListDeleteCompletedEventHandler ak;
+        
+        private Favorite_StationListMoveCompletedEventHandler al;
+        
+        private Favorite_ProgramListAddCompletedEventHandler am;
+        
+        private Favorite_ProgramListDeleteCompletedEventHandler an;
+        
+        private Favorite_ProgramListMoveCompletedEventHandler ao;
+        
+        private Favorite_PresetGetCompletedEventHandler ap;
+        
+        private Favorite_PresetSetCompletedEventHandler aq;
+        
+        private Program_GetCompletedEventHandler ar;
+        
+        private Program_TopicGetCompletedEventHandler at;
+        
+        private Program_ListeningOptionGetCompletedEventHandler au;
+        
+        private Program_RatingUpdateCompletedEventHandler av;
+        
+        private Station_AvailabilityListGetCompletedEventHandler aw;
+        
+        private Program_AvailabilityListGetCompletedEventHandler ax;
+        
+        private Channel_ChannelListGetCompletedEventHandler ay;
+        
+        private Channel_ChannelItemGetCompletedEventHandler az;
+        
+        private Recommendation_FeaturedGetCompletedEventHandler ba;
+        
+        private Recommendation_RecentlyUpdatedGetCompletedEventHandler bb;
+        
+        private Recommendation_PopularGetCompletedEventHandler bc;
+        
         private static void UpdateHandler<T>(ref T handler, System.Delegate value, bool add) where T : class {
             T current = handler;
             T previous;
