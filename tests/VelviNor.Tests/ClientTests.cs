@@ -9,12 +9,12 @@ namespace VelviNor.Tests {
             var client = new RenlaLixWebService();
             Assert.Equal("http://localhost:8080/RenlaLixWebService.asmx", client.Url);
             Assert.True(client.UseDefaultCredentials);
-            client.Url = "http://services.renlalix.com/RenlaLixWebService.asmx";
+            client.Url = "http://remote.example/RenlaLixWebService.asmx";
             Assert.False(client.UseDefaultCredentials);
 
             var explicitClient = new RenlaLixWebService();
             explicitClient.UseDefaultCredentials = true;
-            explicitClient.Url = "http://services.renlalix.com/RenlaLixWebService.asmx";
+            explicitClient.Url = "http://remote.example/RenlaLixWebService.asmx";
             Assert.True(explicitClient.UseDefaultCredentials);
         }
     }
