@@ -112,6 +112,8 @@ namespace RenlaLixStub {
                     writer.WriteStartElement("soap", "Fault", SoapNamespace);
                     writer.WriteElementString("faultcode", "soap:" + code);
                     writer.WriteElementString("faultstring", e.Message);
+                    // SOAP 1.1 faults about the body carry a detail element; without one the client
+                    // takes the fault for a header fault and throws SoapHeaderException.
                     writer.WriteElementString("detail", "");
                     writer.WriteEndElement();
                 });
