@@ -62,6 +62,10 @@ namespace RenlaLixStub {
 
         private readonly List<KeyValuePair<string, string>> feedback = new List<KeyValuePair<string, string>>();
 
+        /// <summary>XmlSerializer builds a new serializer assembly for each instance made with a root
+        /// attribute, so each one is made once per type and root name.</summary>
+        private readonly Dictionary<Tuple<Type, string>, XmlSerializer> serializers = new Dictionary<Tuple<Type, string>, XmlSerializer>();
+
         public RenlaLixService(string prefix) {
             string file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "directory.xml");
             using (XmlReader reader = XmlReader.Create(file)) {
@@ -149,7 +153,7 @@ namespace RenlaLixStub {
                 throw Fault(operation + " has no request element");
             }
             Type requestType = client.GetParameters()[0].ParameterType;
-            WebServiceRequest request = (WebServiceRequest)new XmlSerializer(requestType, new XmlRootAttribute("request") { Namespace = ServiceNamespace }).Deserialize(new XmlNodeReader(requestElement));
+            WebServiceRequest request = (WebServiceRequest)this.Serializer(requestType, "request").Deserialize(new XmlNodeReader(requestElement));
             WebServiceResponse response;
             try {
                 response = (WebServiceResponse)handler.Invoke(this, new object[] { request });
@@ -158,12 +162,22 @@ namespace RenlaLixStub {
                 throw e.InnerException;
             }
             response.Tracking = request.Tracking;
-            XmlSerializer result = new XmlSerializer(client.ReturnType, new XmlRootAttribute(operation + "Result") { Namespace = ServiceNamespace });
+            XmlSerializer result = this.Serializer(client.ReturnType, operation + "Result");
             return Envelope(writer => {
                 writer.WriteStartElement(operation + "Response", ServiceNamespace);
                 result.Serialize(writer, response);
                 writer.WriteEndElement();
             });
+        }
+
+        private XmlSerializer Serializer(Type type, string root) {
+            Tuple<Type, string> key = Tuple.Create(type, root);
+            XmlSerializer serializer;
+            if (!this.serializers.TryGetValue(key, out serializer)) {
+                serializer = new XmlSerializer(type, new XmlRootAttribute(root) { Namespace = ServiceNamespace });
+                this.serializers.Add(key, serializer);
+            }
+            return serializer;
         }
 
         private static byte[] Envelope(Action<XmlWriter> writeBody) {
