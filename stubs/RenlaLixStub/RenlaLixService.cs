@@ -87,6 +87,7 @@ namespace RenlaLixStub {
         }
 
         public void Stop() {
+            this.listener.Stop();
             this.listener.Close();
         }
 

@@ -223,6 +223,21 @@ namespace VelviNor.Tests {
         }
 
         [Fact]
+        public void StoppingAStandInEndsItsServingThreadWithoutAnUnhandledException() {
+            ConcurrentQueue<object> unhandled = new ConcurrentQueue<object>();
+            UnhandledExceptionEventHandler record = (sender, e) => unhandled.Enqueue(e.ExceptionObject);
+            AppDomain.CurrentDomain.UnhandledException += record;
+            try {
+                new StandInFixture().Dispose();
+                System.Threading.Thread.Sleep(500);
+            }
+            finally {
+                AppDomain.CurrentDomain.UnhandledException -= record;
+            }
+            Assert.Empty(unhandled);
+        }
+
+        [Fact]
         public void CancelAsyncEndsAPendingCallAsCancelled() {
             BlockingCollection<AsyncCompletedEventArgs> completed = new BlockingCollection<AsyncCompletedEventArgs>();
             this.client.Station_GetCompleted += (sender, e) => completed.Add(e);
